@@ -113,7 +113,7 @@ namespace DorsaRia
                     {
                         foreach (string dFullName in dFileList)
                         {
-                            int dLen = dFullName.LastIndexOf('\\');
+                            int dLen = dFullName.LastIndexOf(Path.DirectorySeparatorChar);
                             DateTime dSeachTime;
 
                             // Only the last path segment is parsed, and DateTime.TryParse follows
