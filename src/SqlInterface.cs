@@ -125,6 +125,7 @@ namespace DorsaRia
             nActualLane = 255;
             sLaneName = "";
             nEnterChannel = 0;
+            sPaImage = "";
             // The header buffer begins as null, not as an empty array. Readers must check for null
             // before using its length.
             pHeadData = null;
@@ -183,6 +184,7 @@ namespace DorsaRia
             nActualLane = 255;
             sLaneName = "";
             nEnterChannel = 0;
+            sPaImage = "";
             pHeadData = null;
             sDetectHeadImage = "";
             sDetectTrailImage = "";

@@ -291,8 +291,6 @@ namespace DorsaRia
                 {
                 }
             }
-            else
-                IsRet = true;
 
             return IsRet;
         }
@@ -463,11 +461,13 @@ namespace DorsaRia
             SYSTEMCFG mCloneSys = MemberwiseClone() as SYSTEMCFG;
             mCloneSys.sLaneName     = new string[SysCfg.MAX_LANECOUNT];
             mCloneSys.nEnterChannel = new Byte[SysCfg.MAX_LANECOUNT];
+            mCloneSys.sMinetoSsiteId = new string[SysCfg.MAX_LANECOUNT];
 
             for (int i = 0; i < SysCfg.MAX_LANECOUNT; i++)
             {
                 mCloneSys.sLaneName[i]      = this.sLaneName[i];
                 mCloneSys.nEnterChannel[i]  = this.nEnterChannel[i];
+                mCloneSys.sMinetoSsiteId[i] = this.sMinetoSsiteId[i];
             }
 
             return mCloneSys;

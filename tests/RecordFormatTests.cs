@@ -30,6 +30,7 @@ namespace DorsaRia.Tests
             dData.pHeadData = new byte[] { 1, 2, 3 };
             dData.sDetectHeadImage = "/data/head.jpg";
             dData.sRealtimeVideoFile = "/data/video.mp4";
+            dData.sPaImage = "head.jpg;trail.jpg";
 
             string dJson = JsonConvert.SerializeObject(dData);
             JObject dObject = JObject.Parse(dJson);
@@ -44,6 +45,9 @@ namespace DorsaRia.Tests
             Assert.Equal(49000, dBack.nTotalWeight);
             Assert.Null(dBack.pHeadData);
             Assert.Equal("", dBack.sDetectHeadImage);
+            Assert.Equal("head.jpg;trail.jpg", dBack.sPaImage);
+            dBack.Initialization();
+            Assert.Equal("", dBack.sPaImage);
         }
 
         [Fact]

@@ -40,7 +40,8 @@ namespace DorsaRia.Tests
             dCfg.sMineto = "明途";
 
             SysCfg.WriteSystemCfg(m_sFile, dCfg);
-            SYSTEMCFG dRead = new SYSTEMCFG();
+            SYSTEMCFG dBlank = new SYSTEMCFG();
+            SYSTEMCFG dRead = dBlank.Clone();
             SysCfg.ReadSystemCfg(m_sFile, ref dRead);
 
             Assert.Equal("S4401", dRead.sSiteCode);
@@ -55,6 +56,7 @@ namespace DorsaRia.Tests
             Assert.Equal("ST-9", dRead.sMinetoStationId);
             Assert.Equal(dCfg.sMinetoSsiteId, dRead.sMinetoSsiteId);
             Assert.Equal("明途", dRead.sMineto);
+            Assert.Equal(new string[] { "", "", "", "" }, dBlank.sMinetoSsiteId);
         }
 
         [Fact]
