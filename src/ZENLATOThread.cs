@@ -62,9 +62,9 @@ namespace DorsaRia
                 gDstFullDirList = new List<string>(100);
                 dSrcDir = new DirectoryInfo(gSrcDirName);
 
-                foreach (DirectoryInfo dImure in dSrcDir.GetDirectories())
+                foreach (DirectoryInfo dSubDir in dSrcDir.GetDirectories())
                 {
-                    gDstFullDirList.Add(dImure.FullName);
+                    gDstFullDirList.Add(dSubDir.FullName);
                 }
                 dResult = gDstFullDirList.Count;
             }
@@ -85,9 +85,9 @@ namespace DorsaRia
                 dSrcDir = new DirectoryInfo(gSrcDirName);
                 dFileInfo = dSrcDir.GetFiles("*." + gExtension);
 
-                foreach (FileInfo dImure in dFileInfo)
+                foreach (FileInfo dFile in dFileInfo)
                 {
-                    gDstFullNameList.Add(dImure.FullName);
+                    gDstFullNameList.Add(dFile.FullName);
                 }
                 dResult = gDstFullNameList.Count;
             }
