@@ -299,7 +299,7 @@ namespace DorsaRia
         {
             IniFile ini = new IniFile(gFileName);
             ini.WriteString("System", "SiteCode", gSysCfg.sSiteCode);
-            ini.WriteInteger("System", "SiteType", (int)gSysCfg.nSiteType);
+            ini.WriteInteger("System", "SiteType", gSysCfg.nSiteType);
             for (int i = 0; i < MAX_LANECOUNT; i++)
             {
                 ini.WriteString("System", "LaneName" + (i + 1).ToString(), gSysCfg.sLaneName[i]);
